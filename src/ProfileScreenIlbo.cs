@@ -1530,7 +1530,7 @@ namespace ScreenAdapters
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnvwstkcorradl4 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnvwstkcorradl4 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1543,7 +1543,7 @@ namespace ScreenAdapters
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnvwstkcorradl4 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnvwstkcorradl4 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1636,7 +1636,7 @@ namespace ScreenAdapters
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnvwstkcorradl4 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnvwstkcorradl4 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1649,7 +1649,7 @@ namespace ScreenAdapters
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnvwstkcorradl4 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnvwstkcorradl4 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1660,7 +1660,7 @@ namespace ScreenAdapters
                       }
                       catch(Exception ex)
                       {
-                      FillMessageObject("smnvwstkcorradl2 : PreProcess1()", "ILBO0011", ex.Message);
+                      FillMessageObject("smnvwstkcorradl2 : PreProcess2()", "ILBO0012", ex.Message);
                       throw new Exception(ex.Message, ex);
                       }
                     }
@@ -1672,7 +1672,7 @@ namespace ScreenAdapters
                        }
                        catch(Exception ex)
                        {
-                       FillMessageObject("smnvwstkcorradl2 : PreProcess1()", "ILBO0011", ex.Message);
+                       FillMessageObject("smnvwstkcorradl2 : PreProcess2()", "ILBO0012", ex.Message);
                        throw new Exception(ex.Message, ex);
                       }
                     }
@@ -1783,7 +1783,7 @@ namespace ScreenAdapters
                       }
                       catch(Exception ex)
                       {
-                      FillMessageObject("smnvwstkcorradl2 : PreProcess1()", "ILBO0011", ex.Message);
+                      FillMessageObject("smnvwstkcorradl2 : PreProcess3()", "ILBO0013", ex.Message);
                       throw new Exception(ex.Message, ex);
                       }
                     }
@@ -1795,7 +1795,7 @@ namespace ScreenAdapters
                        }
                        catch(Exception ex)
                        {
-                       FillMessageObject("smnvwstkcorradl2 : PreProcess1()", "ILBO0011", ex.Message);
+                       FillMessageObject("smnvwstkcorradl2 : PreProcess3()", "ILBO0013", ex.Message);
                        throw new Exception(ex.Message, ex);
                       }
                     }

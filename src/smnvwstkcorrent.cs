@@ -1465,7 +1465,7 @@ namespace ScreenAdapters
         }
 
         /// <summary>
-        /// This stage runs after the preprocessing service, and its catch logs under ILBO0011.
+        /// This stage runs after the preprocessing service, and its catch logs under ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
@@ -1475,7 +1475,7 @@ namespace ScreenAdapters
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnvwstkcorrent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnvwstkcorrent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1488,7 +1488,7 @@ namespace ScreenAdapters
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnvwstkcorrent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnvwstkcorrent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1573,7 +1573,7 @@ namespace ScreenAdapters
 
         /// <summary>
         /// This stage runs after the third preprocessing service, and its catch logs under
-        /// ILBO0011.
+        /// ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
@@ -1583,7 +1583,7 @@ namespace ScreenAdapters
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnvwstkcorrent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnvwstkcorrent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1596,7 +1596,7 @@ namespace ScreenAdapters
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnvwstkcorrent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnvwstkcorrent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
